@@ -2,13 +2,6 @@ namespace valdaRia.Domain.Core.Models;
 
 public partial class EmailTemplate
 {
-    /// <summary>
-    /// E-mail template; a null CompanyCode is allowed by the model.
-    /// </summary>
-    public int EmailTemplateId { get; set; }
-
-    public string? CompanyCode { get; set; }
-
     public string? TemplateNameTh { get; set; }
 
     public string? TemplateNameEn { get; set; }
@@ -31,6 +24,4 @@ public partial class EmailTemplate
     public string? CodeFooterTh { get; set; }
 
     public string? CodeFooterEn { get; set; }
-
-    public bool? IsActive { get; set; }
 }

@@ -6,7 +6,7 @@ namespace valdaRia.Domain.Core.Models
     /// <summary>
     /// Master table of email templates
     /// </summary>
-    public class EmailTemplate
+    public partial class EmailTemplate
     {
         /// <summary>
         /// Starts with an empty contents set so new templates can collect language contents

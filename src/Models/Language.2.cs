@@ -2,13 +2,11 @@ using System.Collections.Generic;
 
 namespace valdaRia.Domain.Core.Models;
 
+/// <summary>
+/// Supported language; IsDefault marks the fallback choice.
+/// </summary>
 public partial class Language
 {
-    /// <summary>
-    /// Supported language; IsDefault marks the fallback choice.
-    /// </summary>
-    public long LanguageId { get; set; }
-
     public string Name { get; set; } = null!;
 
     public string Code { get; set; } = null!;
@@ -18,9 +16,7 @@ public partial class Language
     public bool IsDefault { get; set; }
 
     /// <summary>
-    /// Both collections start empty, not null, before loading.
+    /// Starts empty, not null, before loading.
     /// </summary>
     public virtual ICollection<Culture> Cultures { get; set; } = [];
-
-    public virtual ICollection<User> Users { get; set; } = [];
 }

@@ -1,6 +1,6 @@
 namespace valdaRia.Domain.Core.Models;
 
-public class Language
+public partial class Language
 {
     /// <summary>
     /// Users starts as an empty set rather than null.

@@ -1,0 +1,14 @@
+namespace valdaRia.Domain.Core.ViewModels;
+
+public enum FilterOperator
+{
+    Contains,
+    StartsWith,
+    EndsWith,
+    Equal,
+    NotEqual,
+    GreaterThan,
+    GreaterThanOrEqual,
+    LessThan,
+    LessThanOrEqual
+}

@@ -1,0 +1,7 @@
+namespace valdaRia.Domain.Core.ViewModels;
+
+public enum SortDirection
+{
+    Ascending,
+    Descending
+}

@@ -19,13 +19,14 @@ namespace valdaRia.Domain.Core.ViewModels
         }
 
         /// <summary>
-        /// The custom message is not passed to the status, so the description shows only the text
+        /// The custom message is passed to the status, so the description shows it after the text
         /// for the code.
         /// </summary>
         public LineLiffAddressResponse(HttpStatusCode errorCode, string customMessage = "")
         {
             this.status = new ResponseMessage.ResponseMessageStatus();
             this.status.Code = errorCode;
+            this.status.CustomMessage = customMessage;
             this.data = null;
         }
     }

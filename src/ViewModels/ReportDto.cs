@@ -34,8 +34,6 @@ namespace valdaRia.Domain.Core.ViewModels
         /// </summary>
         public ReportDto Clone()
         {
-            // SubOrdering, ProductCode and TemplateNo are not set, so they keep their default
-            // values in the copy.
             var newReport = new ReportDto
             {
                 DateDocument = this.DateDocument,
@@ -54,11 +52,14 @@ namespace valdaRia.Domain.Core.ViewModels
                 SellerName = this.SellerName,
                 SellerTaxNo = this.SellerTaxNo,
                 Ordering = this.Ordering,
+                SubOrdering = this.SubOrdering,
                 StatusId = this.StatusId,
                 DisplayName = this.DisplayName,
                 DateCreated = this.DateCreated,
                 GroupName = GroupName,
                 Purpose = this.Purpose,
+                ProductCode = this.ProductCode,
+                TemplateNo = this.TemplateNo,
             };
             return newReport;
         }

@@ -7,9 +7,9 @@ public class SyncfusionTests
 {
     private const string RequestJson = """
         {"requiresCounts": true, "skip": 20, "take": 10,
-         "search": [{"fields": ["BuyerName"], "key": "ac", "operator": "startswith", "ignoreCase": true}],
-         "where": [{"condition": "or", "isComplex": true, "predicates": [
-             {"field": "Total", "operator": "greaterthanorequal", "value": "100", "condition": "and"},
+         "search": [{"fields": ["BuyerName"], "key": "ac", "operator": "contains", "ignoreCase": true}],
+         "where": [{"condition": "and", "isComplex": true, "predicates": [
+             {"field": "Total", "operator": "greaterthan", "value": "100", "condition": "or"},
              {"field": "BuyerName", "operator": "notequal", "value": "x"}]}],
          "sorted": [{"name": "Total", "direction": "descending"}]}
         """;
@@ -20,10 +20,10 @@ public class SyncfusionTests
         var request = JsonConvert.DeserializeObject<SyncfusionDataAdapterRequest>(RequestJson)!;
 
         var filter = Assert.Single(request.Where);
-        Assert.Equal(FilterCondition.Or, filter.Condition);
-        Assert.Equal("[Total] >= @p0", filter.Predicates[0].ToString("Total", "p0"));
+        Assert.Equal((FilterCondition.And, FilterCondition.Or), (filter.Condition, filter.Predicates[0].Condition));
+        Assert.Equal("[Total] > @p0", filter.Predicates[0].ToString("Total", "p0"));
         Assert.Equal("[BuyerName] <> @p1", filter.Predicates[1].ToString("BuyerName", "p1"));
-        Assert.Equal("[BuyerName] LIKE @s0+'%'", request.Search[0].ToString("BuyerName", "s0"));
+        Assert.Equal("[BuyerName] LIKE '%'+@s0+'%'", request.Search[0].ToString("BuyerName", "s0"));
         Assert.Equal("Total DESC", request.Sorted[0].ToString("Total"));
 
         var paging = request.ToPagingViewModel();

@@ -14,6 +14,9 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
     private static string Filter(string items, string logic = "and") =>
         $"{{'page': 0, 'pageSize': 10, 'filterModel': {{'logicOperator': '{logic}', 'items': [{items}]}}}}";
 
+    private static string DataQuery(MuiDataGridQueryOption request) =>
+        request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery;
+
     private async Task<string[]> DocumentNos(MuiDataGridQueryOption request)
     {
         var response = await request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo")
@@ -86,7 +89,7 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
         var field = op.Contains("Empty") ? "Note" : "BuyerName";
         var request = Request(Filter($"{{'field': '{field}', 'operator': '{op}', 'value': {value}}}"));
 
-        Assert.Contains($" WHERE ({sql}", request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery);
+        Assert.Contains($" WHERE ({sql}", DataQuery(request));
         Assert.Equal(documents, string.Join(',', await DocumentNos(request)));
     }
 
@@ -100,7 +103,7 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
     {
         var request = Request(Filter($"{{'field': 'DateDocument', 'operator': '{op}', 'value': '2024-02-01'}}"));
 
-        Assert.Contains($"WHERE (DateDocument {sign} @param0)", request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery);
+        Assert.Contains($"WHERE (DateDocument {sign} @param0)", DataQuery(request));
         Assert.Equal(documents, string.Join(',', await DocumentNos(request)));
     }
 
@@ -109,7 +112,7 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
     {
         var request = Request(Filter("{'field': 'BuyerName', 'operator': 'is', 'value': \"x' OR 'a' = 'a\"}"));
 
-        Assert.DoesNotContain("'a'", request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery);
+        Assert.DoesNotContain("'a'", DataQuery(request));
         Assert.Empty(await DocumentNos(request));
     }
 
@@ -128,7 +131,7 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
         var request = Request(Filter("{'field': 'BuyerName', 'operator': 'is', 'value': 'Beta'}, " +
             "{'field': 'Status = 1 OR 1', 'operator': 'is', 'value': '1'}, {'field': 'Status', 'operator': 'like', 'value': '1'}"));
 
-        Assert.Contains(" WHERE (BuyerName = @param0)  ORDER BY", request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery);
+        Assert.Contains(" WHERE (BuyerName = @param0)  ORDER BY", DataQuery(request));
         Assert.Equal(["D2", "D5"], await DocumentNos(request));
     }
 
@@ -136,11 +139,11 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
     public async Task Sort_UnsafeFieldsAreLeftOutAndNoSortFallsBackToTheDefaultField()
     {
         var unsafeOnly = Request("{'sortModel': [{'field': 'Total; DROP TABLE x', 'sort': 'desc'}]}");
-        Assert.Contains(" ORDER BY DocumentNo OFFSET", unsafeOnly.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery);
+        Assert.Contains(" ORDER BY DocumentNo OFFSET", DataQuery(unsafeOnly));
         Assert.Equal(["D1", "D2", "D3", "D4", "D5"], await DocumentNos(unsafeOnly));
 
         var mixed = Request("{'sortModel': [{'field': 'BuyerName', 'sort': 'DESC'}, {'field': '1; x', 'sort': 'asc'}, {'field': 'Total', 'sort': 'up'}]}");
-        Assert.Contains(" ORDER BY  BuyerName desc, Total asc OFFSET", mixed.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery);
+        Assert.Contains(" ORDER BY  BuyerName desc, Total asc OFFSET", DataQuery(mixed));
         Assert.Equal(["D4", "D2", "D5", "D1", "D3"], await DocumentNos(mixed));
     }
 
@@ -148,7 +151,7 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
     public async Task Paging_SkipsPageTimesPageSizeAndAZeroPageSizeMeansTen()
     {
         var request = Request("{'page': 2, 'pageSize': 2}");
-        Assert.EndsWith("OFFSET 4 ROWS FETCH NEXT 2 ROWS ONLY", request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo").DataQuery);
+        Assert.EndsWith("OFFSET 4 ROWS FETCH NEXT 2 ROWS ONLY", DataQuery(request));
         Assert.Equal(["D5"], await DocumentNos(request));
 
         Assert.Equal(10, Request("{'page': 0, 'pageSize': 0}").PageSize);

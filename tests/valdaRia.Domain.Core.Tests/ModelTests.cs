@@ -94,9 +94,10 @@ public class ModelTests
             new CreateCompanyViewModelValidator().Validate(bad).Errors.Select(it => it.ErrorMessage));
 
         (bad.TaxId, bad.CustomerCode) = ("", "");
-        Assert.Equal(["Tax ID is required.", "Tax ID must be numeric."], new CreateCompanyViewModelValidator().Validate(bad).Errors
+        var errors = new CreateCompanyViewModelValidator().Validate(bad).Errors;
+        Assert.Equal(["Tax ID is required.", "Tax ID must be numeric."], errors
             .Where(it => it.PropertyName == "TaxId").Select(it => it.ErrorMessage));
-        Assert.Equal(["CustomerCode must be not empty."], new CreateCompanyViewModelValidator().Validate(bad).Errors
+        Assert.Equal(["CustomerCode must be not empty."], errors
             .Where(it => it.PropertyName == "CustomerCode").Select(it => it.ErrorMessage));
     }
 

@@ -68,8 +68,8 @@ namespace valdaRia.Domain.Core.ViewModels
                 ?? (hasFilterItems = HasFilterItemValue())
                 ?? false;
         /// <summary>
-        /// True when there is at least one quick-filter value, or at least one filter item with a
-        /// non-empty value.
+        /// True when there is at least one quick-filter value, or at least one filter item that the
+        /// WHERE clause uses.
         /// </summary>
         public bool HasFilter => !(FilterModel == null || (FilterModel.Items == null && FilterModel.QuickFilterValues == null))
             && ((FilterModel.QuickFilterValues?.Any() ?? false) || HasFilterItems);
@@ -85,8 +85,17 @@ namespace valdaRia.Domain.Core.ViewModels
             {
                 return false;
             }
-            // An item counts only when its value is non-empty. An empty JArray does not count.
-            return FilterModel.Items.Exists(it => it.HasValue);
+            // An item counts only when the loop in ParseFilterModelItems uses it.
+            return FilterModel.Items.Exists(IsUsedFilterItem);
+        }
+
+        /// <summary>
+        /// An item is used when it has a value (an empty JArray has none), a safe field name and a
+        /// known operator.
+        /// </summary>
+        private static bool IsUsedFilterItem(MuiGridFilterItem it)
+        {
+            return it.HasValue && IsSafeIdentifier(it.Field) && FilterOperators.Contains(it.Operator);
         }
         /// <summary>
         /// Runs only on the first call. A later call with a different T reuses the property names
@@ -226,8 +235,7 @@ namespace valdaRia.Domain.Core.ViewModels
             var index = parameters.ParameterNames.Count();
             // Items with an empty value, an unsafe field name or an unknown operator are skipped
             // silently.
-            foreach (var it in FilterModel.Items.Where(it => !string.IsNullOrEmpty(it.StringValue)
-                && IsSafeIdentifier(it.Field) && FilterOperators.Contains(it.Operator)))
+            foreach (var it in FilterModel.Items.Where(IsUsedFilterItem))
             {
                 if (!first)
                 {
@@ -301,8 +309,8 @@ namespace valdaRia.Domain.Core.ViewModels
                 builder.AppendFormat("{0} {1} {2}", it.Field, op, value);
             }
 
-            // This bracket closes the group opened above. If every item was skipped, the result is
-            // "()", which is not valid SQL.
+            // This bracket closes the group opened above. The group is opened only when at least
+            // one item is used.
             builder.Append(')');
             return true;
         }

@@ -136,6 +136,23 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
     }
 
     [Fact]
+    public async Task Filter_LeftOutItemsLeaveTheRestOfTheQueryAsWithoutThem()
+    {
+        var leftOut = Filter("{'field': 'BuyerName', 'operator': 'contains', 'value': 'a'}");
+        Assert.DoesNotContain("WHERE", DataQuery(Request(leftOut)));
+        Assert.Equal(["D1", "D2", "D3", "D4", "D5"], await DocumentNos(Request(leftOut)));
+
+        var request = Request(leftOut);
+        var statement = request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo", preCondition: "Status = 1");
+        Assert.Contains(" WHERE (Status = 1)  ORDER BY", statement.DataQuery);
+        var response = await statement.ToMuiDataGridResponseAsync<GridDocument>(database.Db, request);
+        Assert.Equal(["D1", "D5"], response.Result.Select(it => it.DocumentNo));
+
+        var emptyAnyOf = Request(Filter("{'field': 'Status', 'operator': 'isAnyOf', 'value': []}, {'field': 'BuyerName', 'operator': 'is', 'value': 'Beta'}"));
+        Assert.Equal(["D2", "D5"], await DocumentNos(emptyAnyOf));
+    }
+
+    [Fact]
     public async Task Sort_UnsafeFieldsAreLeftOutAndNoSortFallsBackToTheDefaultField()
     {
         var unsafeOnly = Request("{'sortModel': [{'field': 'Total; DROP TABLE x', 'sort': 'desc'}]}");

@@ -138,11 +138,10 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
     [Fact]
     public async Task Filter_LeftOutItemsLeaveTheRestOfTheQueryAsWithoutThem()
     {
-        var leftOut = Filter("{'field': 'BuyerName', 'operator': 'contains', 'value': 'a'}");
-        Assert.DoesNotContain("WHERE", DataQuery(Request(leftOut)));
-        Assert.Equal(["D1", "D2", "D3", "D4", "D5"], await DocumentNos(Request(leftOut)));
+        var request = Request(Filter("{'field': 'BuyerName', 'operator': 'contains', 'value': 'a'}"));
+        Assert.DoesNotContain("WHERE", DataQuery(request));
+        Assert.Equal(["D1", "D2", "D3", "D4", "D5"], await DocumentNos(request));
 
-        var request = Request(leftOut);
         var statement = request.CreateSqlStatement<GridDocument>("[GridDocuments]", "DocumentNo", preCondition: "Status = 1");
         Assert.Contains(" WHERE (Status = 1)  ORDER BY", statement.DataQuery);
         var response = await statement.ToMuiDataGridResponseAsync<GridDocument>(database.Db, request);

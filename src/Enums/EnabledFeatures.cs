@@ -32,12 +32,9 @@ public enum EnabledFeatures
 
 
     /// <summary>
-    /// Composite flag representing the combination of the following features:
-    /// <para>- <see cref="EnabledFeatures.CopyPrintOutput"/></para>
-    /// <para>- <see cref="EnabledFeatures.SendPrintApproval"/></para>
-    /// <para>- <see cref="EnabledFeatures.ZipOutputFile"/></para>
+    /// Skips the document number existence check.
     /// </summary>
-    SkipDocumentNoExistCheck = 1 << 0 | 1 << 1 | 1 << 2,
+    SkipDocumentNoExistCheck = 1 << 19,
 
     /// <summary>
     /// For DocOne V3, no buyer block sometime.

@@ -26,8 +26,11 @@ namespace valdaRia.Domain.Core.ViewModels
                 DataQuery = $"SELECT {select} FROM {from} {where} {orderBy} {paging}";
             }
 
-            // Counts with the same where clause and no paging, so the total covers every page.
-            TotalRowQuery = $"SELECT COUNT(*) FROM {from} {where}";
+            // Counts with the same where clause and no paging, so the total covers every page. The
+            // DISTINCT form counts its distinct rows.
+            TotalRowQuery = distinct
+                ? $"SELECT COUNT(*) FROM ({DataQuery}) [DistinctRows]"
+                : $"SELECT COUNT(*) FROM {from} {where}";
 
             if (summaryGroupBy is null)
             {
@@ -60,9 +63,9 @@ namespace valdaRia.Domain.Core.ViewModels
 
             var response = new MuiDataGridResponse<T>(datas, rowCount, request.ToPagingViewModel());
 
-            // SummaryQuery is null when no summaryGroupBy was given, so asking for summaries with
-            // such an adapter sends a null command.
-            if (request.IncludePropertySummary is not null)
+            // SummaryQuery is null when no summaryGroupBy was given, so such an adapter gives no
+            // summaries.
+            if (request.IncludePropertySummary is not null && SummaryQuery is not null)
             {
                 response.PropertySummaries =
                     await db.Database.GetDbConnection().QueryAsync<PropertySummaryModel>(SummaryQuery, QueryParameters);

@@ -16,9 +16,9 @@ namespace valdaRia.Domain.Core.ViewModels
         }
 
         /// <summary>
-        /// This overload defaults skip to 1. Calls with no arguments can match both constructors.
+        /// This overload also defaults skip to 0. Calls with no arguments can match both constructors.
         /// </summary>
-        public PagingViewModel(int take = 10, int skip = 1,string search = null)
+        public PagingViewModel(int take = 10, int skip = 0,string search = null)
         {
             Take = take;
             Skip = skip;

@@ -36,6 +36,11 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
         Assert.Equal([2, 3], response.Result.Select(it => it.Id));
         Assert.Equal((5, 5, 1, 2), (response.TotalRowCount, response.Count, response.Page, response.PageSize));
         Assert.Equal([(1, 2), (2, 2), (3, 1)], response.PropertySummaries.OrderBy(it => it.Key).Select(it => (it.Key, it.Count)));
+
+        var withoutSummary = await new DataGridQueryAdapterModel("[GridDocuments]", "", " ORDER BY Total desc", "OFFSET 2 ROWS FETCH NEXT 2 ROWS ONLY")
+            .ToMuiDataGridResponseAsync<GridDocument>(database.Db, request);
+        Assert.Equal(["D3", "D2"], withoutSummary.Result.Select(it => it.DocumentNo));
+        Assert.Null(withoutSummary.PropertySummaries);
     }
 
     [Fact]
@@ -46,6 +51,7 @@ public class GridTests(GridDatabase database) : IClassFixture<GridDatabase>
             .ToMuiDataGridResponseAsync<GridDocument>(database.Db, request);
 
         Assert.Equal(["Acme", "Beta", "Gamma"], response.Result.Select(it => it.BuyerName).Order());
+        Assert.Equal(3, response.TotalRowCount);
     }
 
     [Fact]

@@ -147,6 +147,26 @@ public class ModelTests
     }
 
     [Fact]
+    public void MuiDataGridResponse_NumbersTheRowsFromTheFirstWhenOnlyTakeIsGiven()
+    {
+        var response = new MuiDataGridResponse<GridDocument>([new GridDocument(), new GridDocument()], 2, new PagingViewModel(10));
+
+        Assert.Equal([0, 1], response.Result.Select(it => it.Index));
+        Assert.Equal(0, response.Page);
+    }
+
+    [Fact]
+    public void EnabledFeatures_TheSkipCheckIsOnOnlyWhenItIsEnabled()
+    {
+        var company = new Company { EnabledFeatures = EnabledFeatures.CopyPrintOutput | EnabledFeatures.SendPrintApproval | EnabledFeatures.ZipOutputFile };
+        Assert.False(company.EnabledFeatures.HasFlag(EnabledFeatures.SkipDocumentNoExistCheck));
+
+        company.EnabledFeatures = EnabledFeatures.SkipDocumentNoExistCheck;
+        Assert.True(company.EnabledFeatures.HasFlag(EnabledFeatures.SkipDocumentNoExistCheck));
+        Assert.False(company.EnabledFeatures.HasFlag(EnabledFeatures.CopyPrintOutput));
+    }
+
+    [Fact]
     public void EmailDeliveryReport_CloneIsAShallowCopy()
     {
         var report = new EmailDeliveryReport { EtaxNo = "E1", EmailAddress = "a@example.com", SendCount = 2, JobTaskDetail = new JobTaskDetail() };

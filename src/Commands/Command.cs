@@ -15,7 +15,7 @@ public abstract class Command : Message, IRequest<bool>
 
     public DateTime Timestamp { get; private set; }
 
-    public FluentValidation.Results.ValidationResult ValidationResult { get; set; } = default!;
+    public ValidationResult ValidationResult { get; set; } = default!;
 
     /// <summary>
     /// Implementations should fill ValidationResult, because NotifyValidationErrors reads its

@@ -240,7 +240,7 @@ namespace valdaRia.Domain.Core.ViewModels
                 if (!first)
                 {
                     // Items are joined by And or Or, taken from LogicOperator.
-                    builder.Append($" {FilterModel.LogicOperator.ToString()} ");
+                    builder.Append($" {FilterModel.LogicOperator} ");
                 }
                 first = false;
                 string op;

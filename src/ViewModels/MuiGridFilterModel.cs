@@ -41,6 +41,6 @@ namespace valdaRia.Domain.Core.ViewModels
         /// </summary>
         public bool HasValue => hasValue ??
             (hasValue = Value != null && !string.IsNullOrEmpty(StringValue)
-                && (!(Value is JArray) || (Value as JArray)?.Any() == true)) ?? false;
+                && (Value is not JArray array || array.Any())) ?? false;
     }
 }

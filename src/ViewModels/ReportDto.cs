@@ -34,7 +34,7 @@ namespace valdaRia.Domain.Core.ViewModels
         /// </summary>
         public ReportDto Clone()
         {
-            var newReport = new ReportDto
+            return new ReportDto
             {
                 DateDocument = this.DateDocument,
                 DocumentNo = this.DocumentNo,
@@ -61,7 +61,6 @@ namespace valdaRia.Domain.Core.ViewModels
                 ProductCode = this.ProductCode,
                 TemplateNo = this.TemplateNo,
             };
-            return newReport;
         }
     }
 }

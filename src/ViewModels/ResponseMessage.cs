@@ -14,11 +14,11 @@ namespace valdaRia.Domain.Core.ViewModels
         public ResponseMessage(object value)
         {
             this.status = new ResponseMessageStatus();
-            if (value is ResponseErrorMessage)
+            if (value is ResponseErrorMessage errorMessage)
             {
                 // One metadata entry or fewer is reported as a one-parameter error. More than one
                 // gives the multi-parameter code.
-                if ((value as ResponseErrorMessage).MetaData != null && (value as ResponseErrorMessage).MetaData.Count > 1)
+                if (errorMessage.MetaData != null && errorMessage.MetaData.Count > 1)
                 {
                     this.status.Code = HttpStatusCode.ErrorWithMoreThan1Parameter;
                 }
